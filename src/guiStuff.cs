@@ -25,12 +25,11 @@ public float totaltime;
 
 		PlayerPrefs.SetInt ("Time", (int) Time.timeSinceLevelLoad); 
 			
-		// Shows the speed stored on the previous frame; the first frame shows the Inspector value.
+		speed = PlayerPrefs.GetFloat("carspeed");
 		meterdisplay.text = Mathf.RoundToInt(speed).ToString ();
 		if (time <= 0){
 			PlayerPrefs.SetString("GameOver", "TimeUp");
 				Application.LoadLevel("Game Over");
 		}
-		speed = PlayerPrefs.GetFloat("carspeed");
 	}
 }
